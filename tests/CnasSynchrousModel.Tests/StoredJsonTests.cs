@@ -170,7 +170,8 @@ namespace CnasSynchrousModel.Tests
             """);
             var balance = stored["Balance"].Deserialize<SyncBalanceItem>();
             Assert.Equal("Mad", balance.Type);
-            Assert.Equal(("W1", "Sample_Weight"), (Assert.Single(balance.syncParamasInfos).SourceField, balance.syncParamasInfos[0].TargetField));
+            var weight = Assert.Single(balance.syncParamasInfos);
+            Assert.Equal(("W1", "Sample_Weight"), (weight.SourceField, weight.TargetField));
             var ifThen = stored["IfThen"].Deserialize<IFThenConditionParams>();
             Assert.Equal(("DataType", "ad", "=", "Qgr.ad"), (ifThen.ConditionColumnName, ifThen.ConditionColumnValue, ifThen.ConditionAlgorithm, ifThen.ColumnValue));
             var mapping = stored["Mapping"].Deserialize<InsertDataMapping>();
